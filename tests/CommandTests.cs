@@ -8,8 +8,7 @@ namespace GELightsCompiler
         [Fact]
         public void TableEntryGivesBackItsLimits()
         {
-            Command[] table = { new Command("FADE", 7, 2, new int[] { 1, 0 }, new int[] { 512, 255 }, new bool[] { false, true }, "FADE ch,lvl") };
-            Command fade = table[0];
+            Command fade = new Command("FADE", 7, 2, new int[] { 1, 0 }, new int[] { 512, 255 }, new bool[] { false, true }, "FADE ch,lvl");
             Assert.Equal(new object[] { (short)7, 2, "FADE ch,lvl", 1, 512, false, 0, 255, true }, new object[] { fade.Number, fade.Parameters, fade.Prototype, fade.Min(0), fade.Max(0), fade.VarsAllowed(0), fade.Min(1), fade.Max(1), fade.VarsAllowed(1) });
         }
 
